@@ -18,11 +18,11 @@ public class TerrainBase
     /// <summary>
     /// 256 height samples times HM_SCALE 512 gives 131072 world units per side.
     /// </summary>
-    public const int HM_EXTENT_X = 131072;
-    public const int HM_EXTENT_Z = 131072;
+    public const int HM_EXTENT_X = HM_SIZE_X * HM_SCALE;
+    public const int HM_EXTENT_Z = HM_SIZE_Z * HM_SCALE;
 
-    public const float TERRAIN_GRASS_SLOPE = (float)0.96;
-    public const float TERRAIN_DIRT_SLOPE = (float)0.875;// 35.0f/40.0f
+    public const float TERRAIN_GRASS_SLOPE = 0.96f;
+    public const float TERRAIN_DIRT_SLOPE = 0.875f;// 35.0f/40.0f
 
 }
 }
